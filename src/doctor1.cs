@@ -47,7 +47,7 @@ namespace WebApplication2.Models
             using (Database1Entities de = new Database1Entities())
             {
                 var data=de.doctor1.Find(s);
-                de.doctor1.Remove(data);
+                if (data != null) de.doctor1.Remove(data);
                 de.SaveChanges();
             }
 

@@ -43,7 +43,7 @@ namespace WebApplication2.Models
             using (Database1Entities de = new Database1Entities())
             {
                 var data=de.pats.Find(s);
-                de.pats.Remove(data);
+                if (data != null) de.pats.Remove(data);
                 de.SaveChanges();
             }
 

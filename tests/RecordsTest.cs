@@ -22,6 +22,7 @@ public class RecordsTest
         d.updateConfirm(found);
         Assert.Equal("City", d.update("ali").hospital);
         d.remove("ali");
+        d.remove("ali");
         Assert.Null(d.update("ali"));
     }
 
@@ -35,6 +36,7 @@ public class RecordsTest
         found.deasease = "flu";
         p.updateConfirm(found);
         Assert.Equal("flu", p.update("sara").deasease);
+        p.remove("sara");
         p.remove("sara");
         Assert.Null(p.update("sara"));
     }

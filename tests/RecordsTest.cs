@@ -22,7 +22,6 @@ public class RecordsTest
         d.updateConfirm(found);
         Assert.Equal("City", d.update("ali").hospital);
         d.remove("ali");
-        d.remove("ali");
         Assert.Null(d.update("ali"));
     }
 
@@ -36,7 +35,6 @@ public class RecordsTest
         found.deasease = "flu";
         p.updateConfirm(found);
         Assert.Equal("flu", p.update("sara").deasease);
-        p.remove("sara");
         p.remove("sara");
         Assert.Null(p.update("sara"));
     }

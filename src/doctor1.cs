@@ -32,7 +32,7 @@ namespace WebApplication2.Models
 
             return d;
         }
-        public void updateConfirm(WebApplication2.Models.doctor1 d)
+        public void updateConfirm(doctor1 d)
         {
             using(Database1Entities de=new Database1Entities())
             {

@@ -28,7 +28,7 @@ namespace WebApplication2.Models
             return i;
         }
 
-        public void updateConfirm(WebApplication2.Models.pat d)
+        public void updateConfirm(pat d)
         {
             using(Database1Entities de=new Database1Entities())
             {
@@ -50,7 +50,7 @@ namespace WebApplication2.Models
 
         }
 
-          public void save(WebApplication2.Models.pat d)
+          public void save(pat d)
           {
               using (Database1Entities de = new Database1Entities())
               {
